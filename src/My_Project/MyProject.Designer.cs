@@ -17,23 +17,18 @@ namespace cimresize.My {
     internal sealed partial class MyProject {
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private static readonly global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyComputer> m_ComputerObjectProvider = new global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyComputer>();
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private static readonly global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyApplication> m_AppObjectProvider = new global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyApplication>();
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private static readonly global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User> m_UserObjectProvider = new global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::Microsoft.VisualBasic.ApplicationServices.User>();
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private static global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyProject.MyForms> m_MyFormsObjectProvider = new global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyProject.MyForms>();
         
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerHiddenAttribute()]
         private static readonly global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyProject.MyWebServices> m_MyWebServicesObjectProvider = new global::cimresize.My.MyProject.ThreadSafeObjectProvider<global::cimresize.My.MyProject.MyWebServices>();
         
         [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Computer")]
