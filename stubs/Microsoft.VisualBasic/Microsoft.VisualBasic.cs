@@ -29,9 +29,9 @@ namespace Microsoft.VisualBasic
 
     public static class Interaction
     {
-        public static void MsgBox(string prompt, MsgBoxStyle buttons, string title)
+        public static void MsgBox(string prompt, MsgBoxStyle style, string title)
         {
-            MessageBox.Show(prompt, title, MessageBoxButtons.OK, (MessageBoxIcon)buttons);
+            MessageBox.Show(prompt, title, MessageBoxButtons.OK, (MessageBoxIcon)style);
         }
     }
 }
