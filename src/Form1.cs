@@ -71,6 +71,10 @@ namespace cimresize
             var outputFile = "";
             foreach (var txtLine in InhaltArray)
             {
+                if (txtLine == null)
+                {
+                    continue;
+                }
                 outputFile = outputFile + txtLine + "\r\n";
                 if (txtLine.StartsWith(@"$loggedIn = "))
                 {

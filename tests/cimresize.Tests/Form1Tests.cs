@@ -61,6 +61,17 @@ namespace cimresize.Tests
         }
 
         [Fact]
+        public void SaveWithoutLoggedInLineWritesEveryLine()
+        {
+            Start("$version = 1;\r\n$language = \"en\";\r\n$screenwidth = 1280;\r\n$screenheight = 720;\r\n");
+            form.Controls["TextBox1"].Text = "1920";
+            ((Button)form.Controls["Button1"]).PerformClick();
+            Assert.Equal(
+                "$version = 1;\r\n$language = \"en\";\r\n$screenwidth = 1920;\r\n$screenheight = 720;\r\n",
+                File.ReadAllText(settingsPath));
+        }
+
+        [Fact]
         public void CancelAndExitClosesTheForm()
         {
             Start(Settings);
