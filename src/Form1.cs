@@ -46,6 +46,10 @@ namespace cimresize
                     var i = 0;
                     while (!configFile.EndOfStream)
                     {
+                        if (i == InhaltArray.Length)
+                        {
+                            Array.Resize(ref InhaltArray, i + 1);
+                        }
                         InhaltArray[i] = configFile.ReadLine();
                         i += 1;
                     }

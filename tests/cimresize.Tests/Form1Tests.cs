@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -37,6 +38,13 @@ namespace cimresize.Tests
             Start(Settings);
             Assert.Equal("1280", form.Controls["TextBox1"].Text);
             Assert.Equal("720", form.Controls["TextBox2"].Text);
+        }
+
+        [Fact]
+        public void StartReadsAFileOfMoreThan61Lines()
+        {
+            Start(Settings + string.Concat(Enumerable.Repeat("$more = 0;\r\n", 60)));
+            Assert.Equal("1280", form.Controls["TextBox1"].Text);
         }
 
         [Fact]
