@@ -55,7 +55,7 @@ namespace cimresize
                     }
                 }
             }
-            catch (FileNotFoundException ex)
+            catch (IOException ex) when (ex is FileNotFoundException || ex is DirectoryNotFoundException)
             {
                 ProjectData.SetProjectError(ex);
                 var exception = ex;
