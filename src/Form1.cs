@@ -11,7 +11,7 @@ namespace cimresize
     {
         public Form1()
         {
-            Load += Form1_Shown;
+            Load += Form1_Load;
             InhaltArray = new string[61];
             Cr = '\r';
             InitializeComponent();
@@ -22,7 +22,7 @@ namespace cimresize
         private string OrigBreite;
         private string OrigHoehe;
 
-        private void Form1_Shown(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             NutzbarMachen();
             if (InhaltArray[2] == null || InhaltArray[3] == null)
