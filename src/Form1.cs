@@ -58,7 +58,6 @@ namespace cimresize
             catch (IOException ex) when (ex is FileNotFoundException || ex is DirectoryNotFoundException)
             {
                 ProjectData.SetProjectError(ex);
-                var exception = ex;
                 Interaction.MsgBox(
                     "Settings file missing. Please contact Jordan.",
                     MsgBoxStyle.Exclamation,
@@ -94,7 +93,6 @@ namespace cimresize
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exception1 = ex;
                 Interaction.MsgBox("Can't save file.", MsgBoxStyle.Critical, "Can't save");
                 ProjectData.ClearProjectError();
             }
